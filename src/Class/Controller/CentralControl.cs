@@ -159,9 +159,9 @@ namespace TerminalPCD.Class.Controller
                 throw new ProgramacaoFlexivelException("Não existem ramais suficiente para esta programação!");
             }
 
-            // Only turning Painel Externo on (opcao 1) is blocked for the first ramal or one
-            // numbered below quantidadePortarias; turning it off is allowed anywhere.
-            if ((intInicio == 1 || intInicio < central.quantidadePortarias) && facilidade.Equals("PAINEL_EXTERNO") && opcao == 1)
+            // Only turning Painel Externo on (opcao 1) is blocked for the first ramal or one of
+            // the portarias (ramais 1 to quantidadePortarias); turning it off is allowed anywhere.
+            if ((intInicio == 1 || intInicio <= central.quantidadePortarias) && facilidade.Equals("PAINEL_EXTERNO") && opcao == 1)
             {
                 throw new ProgramacaoFlexivelException("Não é possível programar um ramal como Painel Externo no ramal 1 ou ramais programados como portaria!");
             }

@@ -6,7 +6,6 @@ using System.IO;
 using System.IO.Ports;
 using TerminalPCD.Class.Model;
 using TerminalPCD.Class.Util;
-using TerminalPCD.Class.Model.Comunicacao;
 using TerminalPCD.Class.Util.Exceptions;
 using TerminalPCD.Class.Controller;
 using TerminalPCD.Class.Comunicacao;
@@ -22,6 +21,9 @@ namespace TerminalPCD.Class.View
 
         private String caminhoArquivo = null;
 
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        private static extern bool AllocConsole();
+
         public InterfaceUsuario()
         {
             InitializeComponent();
@@ -29,7 +31,7 @@ namespace TerminalPCD.Class.View
             //Recuperar as portas COM do computador
             foreach (string portaCOM in SerialPort.GetPortNames())
             {
-                if (!(cc.buscarPortaCOM() == null && !cc.buscarPortaCOM().Equals("")))
+                if (!(cc.buscarPortaCOM() != null && !cc.buscarPortaCOM().Equals("")))
                     cc.definirPortaCOM(portaCOM);
 
                 cboPortaCOM.Items.Add(portaCOM);

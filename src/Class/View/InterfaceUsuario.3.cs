@@ -388,7 +388,7 @@ namespace TerminalPCD.Class.View
 
             switch (id)
             {
-                case EnumTelas.TELA_APRESENTACAO:
+                case EnumTelas.APRESENTACAO:
                     this.pnlTelaApresentacao.Visible = true;
                     // The welcome screen hides the tool menus and disables the file and toolbar
                     // actions.
