@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using TerminalPCD.Class.Controller;
 using TerminalPCD.Class.Model;
@@ -16,7 +17,7 @@ namespace TerminalPCD.Tests
             central = cc.carregarCentralDefault("Central PCD-40");
         }
 
-        int[] valores(System.Func<Ramal, int> campo, int primeiro, int ultimo)
+        T[] valores<T>(Func<Ramal, T> campo, int primeiro, int ultimo)
         {
             return central.listRamal.Skip(primeiro - 1).Take(ultimo - primeiro + 1).Select(campo).ToArray();
         }
@@ -63,7 +64,7 @@ namespace TerminalPCD.Tests
 
             cc.programarChamadaDireta(central, "2", "3", "105", 7);
 
-            Assert.Equal(new[] { "0", "5", "5", "0" }, central.listRamal.Skip(0).Take(4).Select(r => r.numeroChamadaDireta));
+            Assert.Equal(new[] { "0", "5", "5", "0" }, valores(r => r.numeroChamadaDireta, 1, 4));
             Assert.Equal(new[] { 0, 7, 7, 0 }, valores(r => r.tempoChamadaDireta, 1, 4));
             Assert.Throws<ProgramacaoFlexivelException>(() => cc.programarChamadaDireta(central, "2", "3", "999", 7));
         }
@@ -73,22 +74,17 @@ namespace TerminalPCD.Tests
         {
             Assert.Throws<ChamadaDiretaException>(() => cc.programarChamadaDireta(central, "4", "6", "5", 3));
 
-            Assert.Equal(new[] { "5", "0", "5" }, central.listRamal.Skip(3).Take(3).Select(r => r.numeroChamadaDireta));
-        }
-
-        string[] apartamentos(int primeiro, int ultimo)
-        {
-            return central.listRamal.Skip(primeiro - 1).Take(ultimo - primeiro + 1).Select(r => r.apartamento).ToArray();
+            Assert.Equal(new[] { "5", "0", "5" }, valores(r => r.numeroChamadaDireta, 4, 6));
         }
 
         [Fact]
         public void apartamentosPorAndarEBloco()
         {
             cc.programarApartamentos(central, false, "2", "2", "2", "101", "1", "100");
-            Assert.Equal(new[] { "1", "101", "102", "201", "202", "6" }, apartamentos(1, 6));
+            Assert.Equal(new[] { "1", "101", "102", "201", "202", "6" }, valores(r => r.apartamento, 1, 6));
 
             cc.programarApartamentos(central, false, "1", "2", "2", "101", "2", "100");
-            Assert.Equal(new[] { "1101", "1102", "2101", "2102" }, apartamentos(2, 5));
+            Assert.Equal(new[] { "1101", "1102", "2101", "2102" }, valores(r => r.apartamento, 2, 5));
         }
 
         [Fact]
