@@ -44,6 +44,7 @@ namespace TerminalPCD.Tests
         {
             Central central = cc.carregarCentralDefault("Central PCD-40");
             Ajuda.programar(central);
+            central.listRamal[5].tempoDeFlash = 12; // above nine it travels as a hex letter
             Central recebida = cc.carregarCentralDefault("Central PCD-40");
 
             Assert.True(coletar(recebida, respostaDaCentral(central)));

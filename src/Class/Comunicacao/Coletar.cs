@@ -271,19 +271,18 @@ namespace TerminalPCD.Class.Comunicacao
             {
                 string tempoFlashHex = programacaoGeral[countDados];
 
-                // Parsed as decimal here, so a flash time sent as a hex digit a to f throws a
-                // FormatException.
-                central.listRamal[i].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(7, 1));
-                central.listRamal[i + 1].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(6, 1));
-                central.listRamal[i + 2].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(5, 1));
-                central.listRamal[i + 3].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(4, 1));
+                // Each digit is one ramal's flash time in hex, as Enviar writes it.
+                central.listRamal[i].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(7, 1), 16);
+                central.listRamal[i + 1].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(6, 1), 16);
+                central.listRamal[i + 2].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(5, 1), 16);
+                central.listRamal[i + 3].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(4, 1), 16);
                 if (i + 4 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA.
                     break;
 
-                central.listRamal[i + 4].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(3, 1));
-                central.listRamal[i + 5].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(2, 1));
-                central.listRamal[i + 6].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(1, 1));
-                central.listRamal[i + 7].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(0, 1));
+                central.listRamal[i + 4].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(3, 1), 16);
+                central.listRamal[i + 5].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(2, 1), 16);
+                central.listRamal[i + 6].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(1, 1), 16);
+                central.listRamal[i + 7].tempoDeFlash = Convert.ToInt32(tempoFlashHex.Substring(0, 1), 16);
                 if (i + 8 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA.
                     break;
 

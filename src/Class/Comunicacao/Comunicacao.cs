@@ -33,8 +33,10 @@ namespace TerminalPCD.Class.Comunicacao
 
         public void abrirPorta()
         {
-            // Received data is cleared on every call, even if the port is already open.
-            _totalDadosRecebidos = "";
+            // Received data is cleared on every call, even if the port is already open. The lock
+            // keeps the clear from interleaving with an append on the SerialPort worker thread.
+            lock (this)
+                _totalDadosRecebidos = "";
             if (!comport.IsOpen)
             {
 
@@ -73,7 +75,8 @@ namespace TerminalPCD.Class.Comunicacao
             int intBYTESToREAD = comport.BytesToRead;
             Byte[] arrBYTEReceIVE = new Byte[intBYTESToREAD];
             comport.Read(arrBYTEReceIVE, 0, intBYTESToREAD);
-            _totalDadosRecebidos += ByteArrayToHexString(arrBYTEReceIVE).Replace(" ", "");
+            lock (this)
+                _totalDadosRecebidos += ByteArrayToHexString(arrBYTEReceIVE).Replace(" ", "");
         }
 
         

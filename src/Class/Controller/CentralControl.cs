@@ -293,9 +293,9 @@ namespace TerminalPCD.Class.Controller
                 maxApartamentos = intNumeroDeAndares * intApartamentoPorAndar * intNumeroDeBlocos;
             }
 
-            // Needs maxApartamentos ramais from primeiroRamal on; e.g. 40 ramais starting at 31
-            // leaves 10.
-            if (maxApartamentos > (central.listRamal.Count - (intPrimeiroRamal-1)))
+            // Needs maxApartamentos ramais from primeiroRamal on, which starts at ramal 1; e.g. 40
+            // ramais starting at 31 leaves 10.
+            if (intPrimeiroRamal < 1 || maxApartamentos > (central.listRamal.Count - (intPrimeiroRamal-1)))
             {
                 throw new ProgramacaoFlexivelException("Não existem ramais suficiente para esta programação!");
             }

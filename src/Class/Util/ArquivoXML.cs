@@ -107,53 +107,59 @@ namespace TerminalPCD.Class.Util
         {
 
             XmlTextWriter writer = new XmlTextWriter(caminho, Encoding.UTF8);
-            writer.Formatting = Formatting.Indented;
-            writer.WriteStartDocument();
-            writer.WriteStartElement("central");
-
-            // Id must stay the first attribute, because the loader reads Attributes[0] as the
-            // format identifier.
-            writer.WriteAttributeString("Id", "PCD-2.0.0");
-            writer.WriteAttributeString("Empresa", "LORLEZA");
-            writer.WriteAttributeString("Software", "Centrais telefônicas LORLEZA");
-            writer.WriteStartElement("centralPCD");
-            // modelo must stay centralPCD's first attribute for the loader.
-            writer.WriteAttributeString("modelo", central.modelo);
-
-            writer.WriteElementString("porteiroPresente", central.porteiroPresente.ToString());
-            writer.WriteElementString("atendimentoAutoCentralAcoplada", central.atendimentoAutoCentralAcoplada.ToString());
-            writer.WriteElementString("bloqChamadaAcoplamento", central.bloqChamadaAcoplamento.ToString());
-            writer.WriteElementString("tempoFlashAcoplamento", central.tempoFlashAcoplamento.ToString());
-            // A null senhaCentral throws here, partway through writing the file.
-            writer.WriteElementString("senhaCentral", central.senhaCentral.ToString());
-            writer.WriteElementString("quantidadeEnlaces", central.quantidadeEnlaces.ToString());
-            writer.WriteElementString("quantidadePortarias", central.quantidadePortarias.ToString());
-            writer.WriteElementString("tempoMaximoAcop", central.tempoMaximoAcop.ToString());
-            writer.WriteElementString("tempoMaximoPainel", central.tempoMaximoPainel.ToString());
-            writer.WriteElementString("tempoMaximoApartamento", central.tempoMaximoApartamento.ToString());
-            writer.WriteEndElement();
-			// ramais is written as a sibling of centralPCD inside central.
-			writer.WriteStartElement("ramais");
-            foreach(Ramal ramal in central.listRamal)
+            try
             {
-                writer.WriteStartElement("ramal");
-                writer.WriteElementString("nroRamal", ramal.ramal.ToString());
-                writer.WriteElementString("apartamento", ramal.apartamento);
-                writer.WriteElementString("tipo", ramal.tipo.ToString());
-                writer.WriteElementString("nroChamadaDireta", ramal.numeroChamadaDireta);
-                writer.WriteElementString("tmpChamadaDireta", ramal.tempoChamadaDireta.ToString());
-                writer.WriteElementString("nroEncaminhamento", ramal.numeroEncaminhamento);
-                writer.WriteElementString("bloqueioChamadas", ramal.bloqueioDeChamadas.ToString());
-                writer.WriteElementString("funcaoSindico", ramal.funcaoSindico.ToString());
-                writer.WriteElementString("tmpFlash", ramal.tempoDeFlash.ToString());
-                writer.WriteElementString("tipoAcessoAcoplamento", ramal.tipoAcessoAcoplamento.ToString());
+                writer.Formatting = Formatting.Indented;
+                writer.WriteStartDocument();
+                writer.WriteStartElement("central");
+
+                // Id must stay the first attribute, because the loader reads Attributes[0] as the
+                // format identifier.
+                writer.WriteAttributeString("Id", "PCD-2.0.0");
+                writer.WriteAttributeString("Empresa", "LORLEZA");
+                writer.WriteAttributeString("Software", "Centrais telefônicas LORLEZA");
+                writer.WriteStartElement("centralPCD");
+                // modelo must stay centralPCD's first attribute for the loader.
+                writer.WriteAttributeString("modelo", central.modelo);
+
+                writer.WriteElementString("porteiroPresente", central.porteiroPresente.ToString());
+                writer.WriteElementString("atendimentoAutoCentralAcoplada", central.atendimentoAutoCentralAcoplada.ToString());
+                writer.WriteElementString("bloqChamadaAcoplamento", central.bloqChamadaAcoplamento.ToString());
+                writer.WriteElementString("tempoFlashAcoplamento", central.tempoFlashAcoplamento.ToString());
+                // A null senhaCentral throws here, partway through writing the file.
+                writer.WriteElementString("senhaCentral", central.senhaCentral.ToString());
+                writer.WriteElementString("quantidadeEnlaces", central.quantidadeEnlaces.ToString());
+                writer.WriteElementString("quantidadePortarias", central.quantidadePortarias.ToString());
+                writer.WriteElementString("tempoMaximoAcop", central.tempoMaximoAcop.ToString());
+                writer.WriteElementString("tempoMaximoPainel", central.tempoMaximoPainel.ToString());
+                writer.WriteElementString("tempoMaximoApartamento", central.tempoMaximoApartamento.ToString());
+                writer.WriteEndElement();
+				// ramais is written as a sibling of centralPCD inside central.
+				writer.WriteStartElement("ramais");
+                foreach(Ramal ramal in central.listRamal)
+                {
+                    writer.WriteStartElement("ramal");
+                    writer.WriteElementString("nroRamal", ramal.ramal.ToString());
+                    writer.WriteElementString("apartamento", ramal.apartamento);
+                    writer.WriteElementString("tipo", ramal.tipo.ToString());
+                    writer.WriteElementString("nroChamadaDireta", ramal.numeroChamadaDireta);
+                    writer.WriteElementString("tmpChamadaDireta", ramal.tempoChamadaDireta.ToString());
+                    writer.WriteElementString("nroEncaminhamento", ramal.numeroEncaminhamento);
+                    writer.WriteElementString("bloqueioChamadas", ramal.bloqueioDeChamadas.ToString());
+                    writer.WriteElementString("funcaoSindico", ramal.funcaoSindico.ToString());
+                    writer.WriteElementString("tmpFlash", ramal.tempoDeFlash.ToString());
+                    writer.WriteElementString("tipoAcessoAcoplamento", ramal.tipoAcessoAcoplamento.ToString());
+                    writer.WriteEndElement();
+                }
+                // The first call closes ramais and the second closes central.
+                writer.WriteEndElement();
                 writer.WriteEndElement();
             }
-            // The first call closes ramais and the second closes central. Close then flushes the
-            // writer and releases the file.
-            writer.WriteEndElement();
-            writer.WriteEndElement();
-            writer.Close();
+            finally
+            {
+                // Close flushes the writer and releases the file, also when a write throws.
+                writer.Close();
+            }
         }
 
 

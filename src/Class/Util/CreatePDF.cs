@@ -23,6 +23,7 @@ namespace TerminalPCD.Class.Util
             // The logo is reencoded as PNG for iTextSharp and shown at 10% of its size.
             System.Drawing.Image gif = new System.Drawing.Bitmap(Constantes.appLogo);
             iTextSharp.text.Image jpg = iTextSharp.text.Image.GetInstance(gif, System.Drawing.Imaging.ImageFormat.Png);
+            gif.Dispose();
             jpg.Alignment = iTextSharp.text.Image.ALIGN_CENTER;
             jpg.ScalePercent(10f);
                         

@@ -73,6 +73,17 @@ namespace TerminalPCD.Class.View
 
                 List<Ramal> listRamais = new List<Ramal>();
 
+                // The checks below look at the apartments as the grid holds them now, so rows
+                // edited together are checked against each other and not against the last save.
+                List<Ramal> ramaisGrid = new List<Ramal>();
+                for (int linha = 0; linha < this.grdListaRamais.RowCount; linha++)
+                {
+                    Ramal ramalGrid = new Ramal();
+                    ramalGrid.ramal = Convert.ToInt32(this.grdListaRamais["Column1", linha].Value);
+                    ramalGrid.apartamento = this.grdListaRamais["Column2", linha].Value.ToString().Trim();
+                    ramaisGrid.Add(ramalGrid);
+                }
+
                 for (int linhaAtual = 0; linhaAtual < this.grdListaRamais.RowCount; linhaAtual++)
                 {
                     String apartamento = this.grdListaRamais["Column2", linhaAtual].Value.ToString().Trim();
@@ -80,12 +91,10 @@ namespace TerminalPCD.Class.View
                     String encaminhamento = this.grdListaRamais["Column6", linhaAtual].Value.ToString().Trim();
 
                     // Verifica se existe um conflito do apartamento que está sendo adicionado com outros apartamentos já programados 
-                    foreach (Ramal ramalAux in this.central.listRamal)
+                    foreach (Ramal ramalAux in ramaisGrid)
                     {
-                        // The conflict check compares the grid's apartment against
-                        // central.listRamal, which still holds the values last saved, not the
-                        // other rows being edited. Grid row n is taken as extension n+1, so only
-                        // other extensions count as a conflict.
+                        // Grid row n is taken as extension n+1, so only other extensions count
+                        // as a conflict.
                         if ((ramalAux.apartamento.Equals(apartamento)) && (ramalAux.ramal != linhaAtual + 1))
                         {
                             throw new ProgramacaoRamalException("O apartamento '" + apartamento + "' do ramal '" + (linhaAtual + 1) + "' já está configurado no ramal '" + ramalAux.ramal + "'!");
@@ -104,7 +113,7 @@ namespace TerminalPCD.Class.View
                     {
                         // Verifica se o apartamento de chamada direta existe
                         bool existeChamadaDireta = false;
-                        foreach (Ramal ramalAux in this.central.listRamal)
+                        foreach (Ramal ramalAux in ramaisGrid)
                         {
                             if (ramalAux.apartamento.Equals(chamadaDireta))
                             {
@@ -128,7 +137,7 @@ namespace TerminalPCD.Class.View
                     {
                         // Verifica se o apartamento de encaminhamento existe
                         bool existeEncaminhamento = false;
-                        foreach (Ramal ramalAux in this.central.listRamal)
+                        foreach (Ramal ramalAux in ramaisGrid)
                         {
                             if (ramalAux.apartamento.Equals(encaminhamento))
                             {

@@ -407,7 +407,7 @@ namespace TerminalPCD.Class.View
             // menuProgramacaoFlexivel
             // 
             this.menuProgramacaoFlexivel.Name = "menuProgramacaoFlexivel";
-            this.menuProgramacaoFlexivel.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+            this.menuProgramacaoFlexivel.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F)));
             this.menuProgramacaoFlexivel.Size = new System.Drawing.Size(225, 22);
             this.menuProgramacaoFlexivel.Text = "Programação flexível";
             this.menuProgramacaoFlexivel.Click += new System.EventHandler(this.menuProgramacaoInicial_Click);
