@@ -15,12 +15,14 @@ namespace TerminalPCD.Tests
         const BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
         InterfaceUsuario tela = new InterfaceUsuario();
         CentralControl cc;
+        Central central;
         DataGridView grade;
 
         public RamaisTests()
         {
             cc = (CentralControl)typeof(InterfaceUsuario).GetField("cc", privado).GetValue(tela);
-            typeof(InterfaceUsuario).GetField("central", privado).SetValue(tela, cc.carregarCentralDefault("Central PCD-40"));
+            central = cc.carregarCentralDefault("Central PCD-40");
+            typeof(InterfaceUsuario).GetField("central", privado).SetValue(tela, central);
             typeof(InterfaceUsuario).GetMethod("carregarListaRamais", privado).Invoke(tela, null);
             grade = (DataGridView)typeof(InterfaceUsuario).GetField("grdListaRamais", privado).GetValue(tela);
         }
@@ -34,7 +36,7 @@ namespace TerminalPCD.Tests
             fechar.Start();
             typeof(InterfaceUsuario).GetMethod("btnConcluirRamais_Click", privado).Invoke(tela, new object[] { null, EventArgs.Empty });
             fechar.Stop();
-            return ((Central)typeof(InterfaceUsuario).GetField("central", privado).GetValue(tela)).listRamal.ToArray();
+            return central.listRamal.ToArray();
         }
 
         [Fact]
