@@ -176,14 +176,14 @@ namespace TerminalPCD.Class.Comunicacao
                 if (destino != "FFFF")
                 {
                     // Undoes the - 1 applied when sending, e.g. "0009" becomes forwarding 10.
-                    int integer = Convert.ToInt32(destino, 16) + 1;
-                    central.listRamal[i].numeroEncaminhamento = integer.ToString();
+                    int numeroRamal = Convert.ToInt32(destino, 16) + 1;
+                    central.listRamal[i].numeroEncaminhamento = numeroRamal.ToString();
                 }
 
                 if (origem != "FFFF")
                 {
-                    int integer = Convert.ToInt32(origem, 16) + 1;
-                    central.listRamal[i + 1].numeroEncaminhamento = integer.ToString();
+                    int numeroRamal = Convert.ToInt32(origem, 16) + 1;
+                    central.listRamal[i + 1].numeroEncaminhamento = numeroRamal.ToString();
                 }
 
                 if (i + 2 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA DE APARTAMENTOS
@@ -305,14 +305,14 @@ namespace TerminalPCD.Class.Comunicacao
 
                 if (destino != "FFFF")
                 {
-                    int integer = Convert.ToInt32(destino, 16) + 1;
-                    central.listRamal[i].numeroChamadaDireta = integer.ToString();
+                    int numeroRamal = Convert.ToInt32(destino, 16) + 1;
+                    central.listRamal[i].numeroChamadaDireta = numeroRamal.ToString();
                 }
 
                 if (origem != "FFFF")
                 {
-                    int integer = Convert.ToInt32(origem, 16) + 1;
-                    central.listRamal[i + 1].numeroChamadaDireta = integer.ToString();
+                    int numeroRamal = Convert.ToInt32(origem, 16) + 1;
+                    central.listRamal[i + 1].numeroChamadaDireta = numeroRamal.ToString();
                 }
 
                 if (i + 2 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA DE APARTAMENTOS
@@ -421,25 +421,25 @@ namespace TerminalPCD.Class.Comunicacao
             //Tem Porteiro Presente?
             central.porteiroPresente = Convert.ToInt32(programacaoGeral[1724], 16);
 
-            //Tempo Flash chamada direta
+            //Tempo de chamada direta
             i = 0;
             parar = false;
             for (countDados = 1725; countDados <= 1788 && !parar; countDados++)
             {
-                string tempoFlashHex = programacaoGeral[countDados];
+                string tempoChamadaDiretaHex = programacaoGeral[countDados];
 
-                // Parsed as hex, unlike the flash times above.
-                central.listRamal[i].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(7, 1), 16);
-                central.listRamal[i + 1].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(6, 1), 16);
-                central.listRamal[i + 2].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(5, 1), 16);
-                central.listRamal[i + 3].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(4, 1), 16);
+                // Parsed as hex, like the flash times above.
+                central.listRamal[i].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(7, 1), 16);
+                central.listRamal[i + 1].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(6, 1), 16);
+                central.listRamal[i + 2].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(5, 1), 16);
+                central.listRamal[i + 3].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(4, 1), 16);
                 if (i + 4 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA.
                     break;
 
-                central.listRamal[i + 4].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(3, 1), 16);
-                central.listRamal[i + 5].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(2, 1), 16);
-                central.listRamal[i + 6].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(1, 1), 16);
-                central.listRamal[i + 7].tempoChamadaDireta = Convert.ToInt32(tempoFlashHex.Substring(0, 1), 16);
+                central.listRamal[i + 4].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(3, 1), 16);
+                central.listRamal[i + 5].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(2, 1), 16);
+                central.listRamal[i + 6].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(1, 1), 16);
+                central.listRamal[i + 7].tempoChamadaDireta = Convert.ToInt32(tempoChamadaDiretaHex.Substring(0, 1), 16);
                 if (i + 8 == central.listRamal.Count) //TERMINOU DE MONTAR A LISTA.
                     break;
 

@@ -72,11 +72,11 @@ namespace TerminalPCD.Class.Comunicacao
         /// </summary>
         private void port_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {           
-            int intBYTESToREAD = comport.BytesToRead;
-            Byte[] arrBYTEReceIVE = new Byte[intBYTESToREAD];
-            comport.Read(arrBYTEReceIVE, 0, intBYTESToREAD);
+            int quantidadeBytes = comport.BytesToRead;
+            Byte[] bytesRecebidos = new Byte[quantidadeBytes];
+            comport.Read(bytesRecebidos, 0, quantidadeBytes);
             lock (this)
-                _totalDadosRecebidos += ByteArrayToHexString(arrBYTEReceIVE).Replace(" ", "");
+                _totalDadosRecebidos += ByteArrayToHexString(bytesRecebidos).Replace(" ", "");
         }
 
         

@@ -454,27 +454,27 @@ namespace TerminalPCD.Class.Comunicacao
             D0 = 1725;
             for (RA = 0; RA < central.listRamal.Count; RA += 8)
             {
-                string tempoFlash1 = Convert.ToString(central.listRamal[RA + 0].tempoChamadaDireta, 16).PadLeft(1, '0'); //0
-                string tempoFlash2 = Convert.ToString(central.listRamal[RA + 1].tempoChamadaDireta, 16).PadLeft(1, '0'); //1
-                string tempoFlash3 = Convert.ToString(central.listRamal[RA + 2].tempoChamadaDireta, 16).PadLeft(1, '0'); //2
-                string tempoFlash4 = Convert.ToString(central.listRamal[RA + 3].tempoChamadaDireta, 16).PadLeft(1, '0'); //3
+                string tempoChamadaDireta1 = Convert.ToString(central.listRamal[RA + 0].tempoChamadaDireta, 16).PadLeft(1, '0'); //0
+                string tempoChamadaDireta2 = Convert.ToString(central.listRamal[RA + 1].tempoChamadaDireta, 16).PadLeft(1, '0'); //1
+                string tempoChamadaDireta3 = Convert.ToString(central.listRamal[RA + 2].tempoChamadaDireta, 16).PadLeft(1, '0'); //2
+                string tempoChamadaDireta4 = Convert.ToString(central.listRamal[RA + 3].tempoChamadaDireta, 16).PadLeft(1, '0'); //3
 
                 if (RA + 4 == central.listRamal.Count)//Ultimo apartamento cadastrado.
                 {
                     // Unlike the flash-time section, a trailing group of four pads the high half
                     // with 0000.
-                    programacaoGeral[D0] = "0000" + tempoFlash4 + tempoFlash3 + tempoFlash2 + tempoFlash1;
+                    programacaoGeral[D0] = "0000" + tempoChamadaDireta4 + tempoChamadaDireta3 + tempoChamadaDireta2 + tempoChamadaDireta1;
                     break;
                 }
 
-                string tempoFlash5 = Convert.ToString(central.listRamal[RA + 4].tempoChamadaDireta, 16).PadLeft(1, '0');//4
-                string tempoFlash6 = Convert.ToString(central.listRamal[RA + 5].tempoChamadaDireta, 16).PadLeft(1, '0');//5
-                string tempoFlash7 = Convert.ToString(central.listRamal[RA + 6].tempoChamadaDireta, 16).PadLeft(1, '0');//6
-                string tempoFlash8 = Convert.ToString(central.listRamal[RA + 7].tempoChamadaDireta, 16).PadLeft(1, '0');//7
+                string tempoChamadaDireta5 = Convert.ToString(central.listRamal[RA + 4].tempoChamadaDireta, 16).PadLeft(1, '0');//4
+                string tempoChamadaDireta6 = Convert.ToString(central.listRamal[RA + 5].tempoChamadaDireta, 16).PadLeft(1, '0');//5
+                string tempoChamadaDireta7 = Convert.ToString(central.listRamal[RA + 6].tempoChamadaDireta, 16).PadLeft(1, '0');//6
+                string tempoChamadaDireta8 = Convert.ToString(central.listRamal[RA + 7].tempoChamadaDireta, 16).PadLeft(1, '0');//7
                 
-                programacaoGeral[D0] = tempoFlash8 + tempoFlash7 + tempoFlash6 + tempoFlash5 + tempoFlash4 + tempoFlash3 + tempoFlash2 + tempoFlash1;
+                programacaoGeral[D0] = tempoChamadaDireta8 + tempoChamadaDireta7 + tempoChamadaDireta6 + tempoChamadaDireta5 + tempoChamadaDireta4 + tempoChamadaDireta3 + tempoChamadaDireta2 + tempoChamadaDireta1;
 
-                if (D0 > 1788)//Último tempo de flash cadastrado.
+                if (D0 > 1788)//Último tempo de chamada direta cadastrado.
                     break;
 
                 ++D0;

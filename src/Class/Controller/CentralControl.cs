@@ -227,7 +227,7 @@ namespace TerminalPCD.Class.Controller
 
             if (apartamento != "0")
             {
-                bool Localizado = false;
+                bool localizado = false;
                 // The first ramal whose apartamento matches wins; the ramal number, not the
                 // apartment, is what gets stored.
                 foreach (Ramal ramal in central.listRamal)
@@ -235,12 +235,12 @@ namespace TerminalPCD.Class.Controller
                     if (ramal.apartamento.Equals(apartamento))
                     {
                         numChamada = ramal.ramal.ToString();
-                        Localizado = true;
+                        localizado = true;
                         break;
                     }
                 }
 
-                if (!Localizado)
+                if (!localizado)
                     throw new ProgramacaoFlexivelException("O apartamento '" + apartamento + "' informado na Chamada Direta não foi localizado!");
             }
 
@@ -301,15 +301,15 @@ namespace TerminalPCD.Class.Controller
             }
 
             int numRamal = intPrimeiroRamal;
-            int cont = 1;
+            int primeiroBloco = 1;
             int multiploPorAndarAuxiliar = 0;
 
             // With a single block only the last block number is used, so just one pass of the
             // block loop runs but its number still prefixes each apartment.
             if (chkBlocoUnico)
-                cont = intNumeroDeBlocos;
+                primeiroBloco = intNumeroDeBlocos;
 
-            for (int bloco = cont; bloco <= intNumeroDeBlocos; bloco++)
+            for (int bloco = primeiroBloco; bloco <= intNumeroDeBlocos; bloco++)
             {
                 for (int andar = 1; andar <= intNumeroDeAndares; andar++)
                 {
@@ -335,7 +335,7 @@ namespace TerminalPCD.Class.Controller
 
                         // Every other ramal holding the same number is renumbered so apartments
                         // stay unique.
-                        validaRamaisDublicados(numRamal - 1, Int32.Parse(aptoNumero), central);
+                        validaRamaisDuplicados(numRamal - 1, Int32.Parse(aptoNumero), central);
 
                         numRamal++;
                         numCalculo++;
@@ -346,11 +346,11 @@ namespace TerminalPCD.Class.Controller
         }
 
         /// <summary>
-        /// Keeps apartment numbers unique: each other ramal equal to novoRamalNumero gets the
+        /// Keeps apartment numbers unique: each other ramal equal to novoApartamento gets the
         /// current highest number plus one. Every apartamento must parse as an integer or
         /// Int32.Parse throws.
         /// </summary>
-        private void validaRamaisDublicados(int idxNovoNumero, int novoRamalNumero, Central central)
+        private void validaRamaisDuplicados(int idxNovoApartamento, int novoApartamento, Central central)
         {
             int maiorNumero = 0;            
             // primeiro le todos os ramais para marcar o valor maximo usado
@@ -362,11 +362,11 @@ namespace TerminalPCD.Class.Controller
                 }
             }
             
-            // acrescenta 1 no ultimo numero lido e atualiza os itens dupplicados
+            // acrescenta 1 no ultimo numero lido e atualiza os itens duplicados
             for (int i = 0; i < central.listRamal.Count; i++)
             {
-                if (i == idxNovoNumero) continue;
-                if (Int32.Parse(central.listRamal[i].apartamento) == novoRamalNumero)
+                if (i == idxNovoApartamento) continue;
+                if (Int32.Parse(central.listRamal[i].apartamento) == novoApartamento)
                 {
                     ++maiorNumero;
                     central.listRamal[i].apartamento = maiorNumero.ToString();

@@ -15,23 +15,23 @@ namespace TerminalPCD.Class.Util
     {
         public void criarPDFProgramacao(Central central, string caminho)
         {
-            Font smallfontBOLD = FontFactory.GetFont("Verdana", 8, Font.NORMAL, BaseColor.BLACK);
-            Font smallfont = FontFactory.GetFont("Verdana", 12, Font.BOLD, BaseColor.BLACK);
+            Font smallfont = FontFactory.GetFont("Verdana", 8, Font.NORMAL, BaseColor.BLACK);
+            Font fontTitulo = FontFactory.GetFont("Verdana", 12, Font.BOLD, BaseColor.BLACK);
             Font fontProgramacao = FontFactory.GetFont("Arial", 8, Font.BOLD, BaseColor.BLACK);
             Font minifont = new Font(Font.FontFamily.COURIER, 6, Font.NORMAL);
             
             // The logo is reencoded as PNG for iTextSharp and shown at 10% of its size.
-            System.Drawing.Image gif = new System.Drawing.Bitmap(Constantes.appLogo);
-            iTextSharp.text.Image jpg = iTextSharp.text.Image.GetInstance(gif, System.Drawing.Imaging.ImageFormat.Png);
-            gif.Dispose();
-            jpg.Alignment = iTextSharp.text.Image.ALIGN_CENTER;
-            jpg.ScalePercent(10f);
+            System.Drawing.Image logo = new System.Drawing.Bitmap(Constantes.appLogo);
+            iTextSharp.text.Image logoPdf = iTextSharp.text.Image.GetInstance(logo, System.Drawing.Imaging.ImageFormat.Png);
+            logo.Dispose();
+            logoPdf.Alignment = iTextSharp.text.Image.ALIGN_CENTER;
+            logoPdf.ScalePercent(10f);
                         
-            var fonte = new Paragraph("SOLUÇÃO EM SEGURANÇA ELETRÔNICA", smallfontBOLD);
-            var fonte2 = new Paragraph("Relatório de Programação do Terminal PCD", smallfont);
+            var slogan = new Paragraph("SOLUÇÃO EM SEGURANÇA ELETRÔNICA", smallfont);
+            var titulo = new Paragraph("Relatório de Programação do Terminal PCD", fontTitulo);
             
-            fonte.Alignment = Element.ALIGN_CENTER;
-            fonte2.Alignment = Element.ALIGN_CENTER;
+            slogan.Alignment = Element.ALIGN_CENTER;
+            titulo.Alignment = Element.ALIGN_CENTER;
 
             // One separator paragraph is added several times; each Add renders it again.
             Paragraph separador = new Paragraph(new Chunk(new LineSeparator(0.5F, 100, BaseColor.BLACK, Element.ALIGN_LEFT, 1)));
@@ -46,9 +46,9 @@ namespace TerminalPCD.Class.Util
                 PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(caminho, FileMode.Create));
                 document.Open();
 
-                document.Add(jpg);
-                document.Add(fonte);
-                document.Add(fonte2);
+                document.Add(logoPdf);
+                document.Add(slogan);
+                document.Add(titulo);
                 document.Add(separador);
                 document.Add(new Paragraph("Definições da Programação da CENTRAL", fontProgramacao));
                 document.Add(separador);
@@ -127,8 +127,8 @@ namespace TerminalPCD.Class.Util
         /// </summary>
         private string getRelatorioRamais(Ramal r, Central central)
         {
-            string patemp = "0";
-            string ptempAux = "0";
+            string apartamentoChamadaDireta = "0";
+            string apartamentoEncaminhamento = "0";
 
             foreach (Ramal ram in central.listRamal)
             {
@@ -136,7 +136,7 @@ namespace TerminalPCD.Class.Util
                 // Convert.ToInt32 throws.
                 if (ram.ramal.Equals(Convert.ToInt32(r.numeroChamadaDireta)))
                 {
-                    patemp = ram.apartamento;
+                    apartamentoChamadaDireta = ram.apartamento;
                     break;
                 }
             }
@@ -144,7 +144,7 @@ namespace TerminalPCD.Class.Util
             {
                 if (ram.ramal.Equals(Convert.ToInt32(r.numeroEncaminhamento)))
                 {
-                    ptempAux = ram.apartamento;
+                    apartamentoEncaminhamento = ram.apartamento;
                     break;
                 }
             }
@@ -154,10 +154,10 @@ namespace TerminalPCD.Class.Util
             string ramalStr = Convert.ToInt32(r.ramal).ToString("0000");
             string apartamento = r.apartamento.PadLeft(8, '0');
             string tipoStr = Constantes.aryOpTipoRamal[r.tipo];
-            string chamadaDireta = patemp != "0" ? patemp.PadLeft(8, '0') : "    DESL";
+            string chamadaDireta = apartamentoChamadaDireta != "0" ? apartamentoChamadaDireta.PadLeft(8, '0') : "    DESL";
             // Time 0 means off; otherwise three digits, e.g. 15 prints "015s".
             string chamadaDTempo = r.tempoChamadaDireta == 0 ? "DESL" : Convert.ToInt32(r.tempoChamadaDireta).ToString("000") + "s";
-            string numeroEncam = ptempAux != "0" ? ptempAux.PadLeft(8, '0') : "    DESL";
+            string numeroEncam = apartamentoEncaminhamento != "0" ? apartamentoEncaminhamento.PadLeft(8, '0') : "    DESL";
             string bloqChamada = r.bloqueioDeChamadas == 0 ? "DESL" : " LIG";
             string funcaoSind = r.funcaoSindico == 0 ? "DESL" : " LIG";
             string tempFlash = Constantes.aryOpTempoFlash[r.tempoDeFlash - 1];

@@ -410,7 +410,7 @@ namespace TerminalPCD.Class.View
             this.menuProgramacaoFlexivel.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F)));
             this.menuProgramacaoFlexivel.Size = new System.Drawing.Size(225, 22);
             this.menuProgramacaoFlexivel.Text = "Programação flexível";
-            this.menuProgramacaoFlexivel.Click += new System.EventHandler(this.menuProgramacaoInicial_Click);
+            this.menuProgramacaoFlexivel.Click += new System.EventHandler(this.menuProgramacaoFlexivel_Click);
             // 
             // menuProgramacaoRamal
             // 

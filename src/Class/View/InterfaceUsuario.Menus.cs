@@ -415,7 +415,7 @@ namespace TerminalPCD.Class.View
             }
         }
 
-        private void menuProgramacaoInicial_Click(object sender, EventArgs e)
+        private void menuProgramacaoFlexivel_Click(object sender, EventArgs e)
         {
             try
             {

@@ -154,13 +154,13 @@ namespace TerminalPCD.Class.View
                         }
                     }
 
-                    int temChaDir = 0;
+                    int tempoChamadaDireta = 0;
                     if (!this.grdListaRamais["Column5", linhaAtual].Value.ToString().Equals("DESL."))
                     {
                          // The time column shows either "DESL." (off, stored as 0) or a value such
                          // as "05 seg". Dropping " seg" leaves a number Convert.ToInt32 can parse,
                          // giving 5.
-                         temChaDir = Convert.ToInt32(this.grdListaRamais["Column5", linhaAtual].Value.ToString().Replace(" seg", ""));
+                         tempoChamadaDireta = Convert.ToInt32(this.grdListaRamais["Column5", linhaAtual].Value.ToString().Replace(" seg", ""));
                     }
 
                     Ramal ramal = new Ramal();
@@ -170,7 +170,7 @@ namespace TerminalPCD.Class.View
                     // unrecognised grid value is stored as the first option.
                     ramal.tipo = this.pegarIndiceArray(Constantes.aryOpTipoRamal, this.grdListaRamais["Column3", linhaAtual].Value.ToString());
                     ramal.numeroChamadaDireta = chamadaDireta;
-                    ramal.tempoChamadaDireta = temChaDir;
+                    ramal.tempoChamadaDireta = tempoChamadaDireta;
                     ramal.numeroEncaminhamento = encaminhamento;
                     ramal.bloqueioDeChamadas = Convert.ToBoolean(this.grdListaRamais["Column7", linhaAtual].Value) ? 1 : 0;
                     ramal.funcaoSindico = Convert.ToBoolean(this.grdListaRamais["Column8", linhaAtual].Value) ? 1 : 0;
