@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using TerminalPCD.Class.View;
 
-using TerminalPCD.Class.Comunicacao;
-
 namespace TerminalPCD
 {
     static class Program

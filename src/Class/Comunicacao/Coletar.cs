@@ -1,6 +1,5 @@
 using System;
 
-using System.Windows.Forms;
 using System.Threading;
 
 using TerminalPCD.Class.Model;
@@ -351,7 +350,6 @@ namespace TerminalPCD.Class.Comunicacao
 
             //Bloqueio de Chamada Acoplamento 
             string dadoHex = programacaoGeral[1154].Substring(4, 4);
-            string complementoDadoHex = programacaoGeral[1154].Substring(0, 4);
             central.bloqChamadaAcoplamento = Convert.ToInt32(dadoHex, 16);
 
             //Bloqueio de Chamada para cada ramal.
@@ -377,19 +375,16 @@ namespace TerminalPCD.Class.Comunicacao
 
             //Tempo Flash do Acoplamento
             dadoHex = programacaoGeral[1703].Substring(4, 4);
-            complementoDadoHex = programacaoGeral[1703].Substring(0, 4);
             central.tempoFlashAcoplamento = Convert.ToInt32(dadoHex, 16);
 
             //Senha de Programçao do Acoplamento
             dadoHex = programacaoGeral[1704].Substring(4, 4);
-            complementoDadoHex = programacaoGeral[1704].Substring(0, 4);
             // Keeps only the low four digits as the password, while sending writes up to eight.
             central.senhaCentral = dadoHex;
 
             //Atendimento Automatico Central Acoplada
             countDados = 1705;
             dadoHex = programacaoGeral[countDados].Substring(4, 4);
-            complementoDadoHex = programacaoGeral[countDados].Substring(0, 4);
             central.atendimentoAutoCentralAcoplada = Convert.ToInt32(dadoHex, 16);
 
             //Apartamentos Porteiros Virtuais na Central Acoplada.

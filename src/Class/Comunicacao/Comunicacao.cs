@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using System.Text;
 using System.IO.Ports;
-using System.Windows.Forms;
 using TerminalPCD.Class.Util.Exceptions;
 
 
@@ -88,7 +86,7 @@ namespace TerminalPCD.Class.Comunicacao
             s = s.Replace(" ", "");           
             byte[] buffer = new byte[s.Length / 2];
             for (int i = 0; i < s.Length; i += 2)
-                buffer[i / 2] = (byte)Convert.ToByte(s.Substring(i, 2), 16);
+                buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
             return buffer;
         }
 

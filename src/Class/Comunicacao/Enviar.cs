@@ -1,8 +1,6 @@
 using System;
 using System.Threading;
 
-using System.Windows.Forms;
-
 using TerminalPCD.Class.Model;
 using TerminalPCD.Class.Util;
 
@@ -181,7 +179,7 @@ namespace TerminalPCD.Class.Comunicacao
                 ++D0;
             }
 
-            D0 = 0 + 256 + 256;
+            D0 = 512;
             // Two ramais per word, so listRamal.Count must be even, or listRamal[RA + 1] throws on
             // the last pair.
             for (RA = 0; RA < central.listRamal.Count; RA += 2)
@@ -310,7 +308,7 @@ namespace TerminalPCD.Class.Comunicacao
             }
 
             //Chamada direta programaçao
-            D0 = 1 + 864;
+            D0 = 865;
             // Same pair layout and even-count rule as forwarding, written from slot 865.
             for (RA = 0; RA < central.listRamal.Count; RA += 2)
             {
@@ -366,9 +364,8 @@ namespace TerminalPCD.Class.Comunicacao
             //Bloqueio de Chamada Acoplamento
             D0 = 1154;
             string bloqueioChamadaHex = Convert.ToString(central.bloqChamadaAcoplamento, 16).PadLeft(4, '0').ToUpper();
-            string complementoBloqueioChamadaHex = "0000";
             // Upper half is always 0000; only the low 16 bits carry the value.
-            programacaoGeral[D0] = complementoBloqueioChamadaHex + bloqueioChamadaHex;
+            programacaoGeral[D0] = "0000" + bloqueioChamadaHex;
 
             //Bloqueio de Chamada cada ramal.
             binario = "";
@@ -404,8 +401,7 @@ namespace TerminalPCD.Class.Comunicacao
             //Tempo Flash do Acoplamento 
             D0 = 1703;
             string tempoFlashHex = Convert.ToString(central.tempoFlashAcoplamento , 16).PadLeft(4, '0').ToUpper();
-            string complementoTempoFlashHex = "0000";
-            programacaoGeral[D0] = complementoTempoFlashHex + tempoFlashHex;
+            programacaoGeral[D0] = "0000" + tempoFlashHex;
 
             //Senha de Programação do Acoplamento         
             programacaoGeral[1704] = central.senhaCentral.PadLeft(8, '0');            
@@ -413,8 +409,7 @@ namespace TerminalPCD.Class.Comunicacao
             //Atendimento Automatico Central Acoplado
             D0 = 1705;
             string atendimentoHex = Convert.ToString(central.atendimentoAutoCentralAcoplada, 16).PadLeft(4, '0').ToUpper();
-            string complementoAtendimentoHex = "0000";
-            programacaoGeral[D0] = complementoAtendimentoHex + atendimentoHex;
+            programacaoGeral[D0] = "0000" + atendimentoHex;
 
             //Apartamentos Porteiros
             binario = "";

@@ -1,11 +1,9 @@
 using System;
-using System.Linq;
 using TerminalPCD.Class.Model;
 using TerminalPCD.Class.Util;
 using System.IO;
 using System.Windows.Forms;
 using TerminalPCD.Class.Comunicacao;
-using System.Reflection;
 using TerminalPCD.Class.Util.Exceptions;
 
 namespace TerminalPCD.Class.Controller
@@ -176,7 +174,7 @@ namespace TerminalPCD.Class.Controller
                 {
                     // opcao is a 0-based choice while tempoDeFlash is stored 1-based; the report
                     // reads it back with tempoDeFlash - 1.
-                    central.listRamal[i - 1].tempoDeFlash = (opcao + 1);
+                    central.listRamal[i - 1].tempoDeFlash = opcao + 1;
                 }
                 else if (facilidade.Equals("BLOQUEIO_PREFIXO"))
                 {

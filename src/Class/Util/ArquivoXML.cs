@@ -35,14 +35,14 @@ namespace TerminalPCD.Class.Util
 
             // The first attribute of the first central element is treated as the format Id, so
             // attribute order matters. A file without a central element throws here.
-            String strIdentificadorArquivo = nodoCentral[0].Attributes[0].Value.ToString();
+            String strIdentificadorArquivo = nodoCentral[0].Attributes[0].Value;
 
             // modelo is likewise taken from the first attribute of the first centralPCD element.
             XmlNodeList nodesCentral = xmlDoc.GetElementsByTagName("centralPCD");
 
 
             // carrega dados da central
-            central.modelo = nodesCentral[0].Attributes[0].Value.ToString();
+            central.modelo = nodesCentral[0].Attributes[0].Value;
 
             // If there is more than one centralPCD element, each one overwrites the previous
             // values and the last wins. A missing child element or non-integer text throws.

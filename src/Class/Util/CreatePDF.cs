@@ -43,7 +43,7 @@ namespace TerminalPCD.Class.Util
             {
                 // FileMode.Create overwrites an existing report; the file fails to open if another
                 // program holds it.
-                PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(caminho, FileMode.Create));
+                PdfWriter.GetInstance(document, new FileStream(caminho, FileMode.Create));
                 document.Open();
 
                 document.Add(logoPdf);
@@ -64,10 +64,6 @@ namespace TerminalPCD.Class.Util
                 }
 
                 document.NewPage();
-            }
-            catch (Exception e)
-            {
-                throw e;
             }
             finally
             {
@@ -151,12 +147,12 @@ namespace TerminalPCD.Class.Util
 
             // Ramal is padded to 4 digits and apartments to 8, e.g. ramal 7 with apartment "101"
             // prints 0007 and 00000101.
-            string ramalStr = Convert.ToInt32(r.ramal).ToString("0000");
+            string ramalStr = r.ramal.ToString("0000");
             string apartamento = r.apartamento.PadLeft(8, '0');
             string tipoStr = Constantes.aryOpTipoRamal[r.tipo];
             string chamadaDireta = apartamentoChamadaDireta != "0" ? apartamentoChamadaDireta.PadLeft(8, '0') : "    DESL";
             // Time 0 means off; otherwise three digits, e.g. 15 prints "015s".
-            string chamadaDTempo = r.tempoChamadaDireta == 0 ? "DESL" : Convert.ToInt32(r.tempoChamadaDireta).ToString("000") + "s";
+            string chamadaDTempo = r.tempoChamadaDireta == 0 ? "DESL" : r.tempoChamadaDireta.ToString("000") + "s";
             string numeroEncam = apartamentoEncaminhamento != "0" ? apartamentoEncaminhamento.PadLeft(8, '0') : "    DESL";
             string bloqChamada = r.bloqueioDeChamadas == 0 ? "DESL" : " LIG";
             string funcaoSind = r.funcaoSindico == 0 ? "DESL" : " LIG";

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
@@ -31,7 +30,7 @@ namespace TerminalPCD.Class.View
             //Recuperar as portas COM do computador
             foreach (string portaCOM in SerialPort.GetPortNames())
             {
-                if (!(cc.buscarPortaCOM() != null && !cc.buscarPortaCOM().Equals("")))
+                if (String.IsNullOrEmpty(cc.buscarPortaCOM()))
                     cc.definirPortaCOM(portaCOM);
 
                 cboPortaCOM.Items.Add(portaCOM);

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
-using TerminalPCD.Class.Comunicacao;
 using TerminalPCD.Class.Controller;
 using TerminalPCD.Class.Model;
 using TerminalPCD.Class.Util;
 using TerminalPCD.Class.Util.Exceptions;
-using System.Drawing.Printing;
 using System.Text.RegularExpressions;
 
 namespace TerminalPCD.Class.View
@@ -283,8 +280,8 @@ namespace TerminalPCD.Class.View
                 // becomes "07 seg"). The save step parses this same format.
                 this.grdListaRamais["Column5", linhaAtual].Value = ramal.tempoChamadaDireta == 0 ? "DESL." : Convert.ToString(ramal.tempoChamadaDireta).PadLeft(2, '0') + " seg";
                 this.grdListaRamais["Column6", linhaAtual].Value = encaminhamentoString;
-                this.grdListaRamais["Column7", linhaAtual].Value = ramal.bloqueioDeChamadas == 0 ? false : true;
-                this.grdListaRamais["Column8", linhaAtual].Value = ramal.funcaoSindico == 0 ? false : true;
+                this.grdListaRamais["Column7", linhaAtual].Value = ramal.bloqueioDeChamadas != 0;
+                this.grdListaRamais["Column8", linhaAtual].Value = ramal.funcaoSindico != 0;
                 // tempoDeFlash is one-based, so 1 is subtracted to get the array index. A stored 0
                 // would give index -1.
                 this.grdListaRamais["Column11", linhaAtual].Value = Constantes.aryOpTempoFlash[ramal.tempoDeFlash - 1];
@@ -371,15 +368,15 @@ namespace TerminalPCD.Class.View
         }
         #region Metodos privados da interface gráfica
 
-        private void definirComboBox(object objComboBox, object objValores)
+        private void definirComboBox(ComboBox comboBox, String[] valores)
         {
 
-            (objComboBox as ComboBox).Items.Clear();
+            comboBox.Items.Clear();
 
-            for (int i = 0; i < (objValores as String[]).Length; i++)
-                (objComboBox as ComboBox).Items.Add((objValores as String[])[i]);
+            for (int i = 0; i < valores.Length; i++)
+                comboBox.Items.Add(valores[i]);
 
-            (objComboBox as ComboBox).SelectedIndex = 0;
+            comboBox.SelectedIndex = 0;
         }
         
         private void exibirTela(EnumTelas id)
