@@ -106,7 +106,7 @@ namespace TerminalPCD.Class.View
         }
         #endregion
 
-        #region Funcionalidades parta realizar interação do usuário com o programa
+        #region Funcionalidades para realizar interação do usuário com o programa
         private void btnEscolherCentral_Click(object sender, EventArgs e)
         {
             try
@@ -203,9 +203,8 @@ namespace TerminalPCD.Class.View
                     carregarListaRamais();
                     exibirTela(EnumTelas.LISTA_RAMAL);
 
-                    // The path and title are updated only after abrirArquivoXML returned. A failed
-                    // load keeps the previous path, although central may already have been
-                    // reassigned only if the call returned.
+                    // The path and title are updated only after abrirArquivoXML returned, so a
+                    // failed load keeps the previous path and central.
                     caminhoArquivo = openDialogXML.FileName;
                     this.Text = Constantes.tituloAplicacao + " - " + Path.GetFileName(openDialogXML.FileName);
                 }

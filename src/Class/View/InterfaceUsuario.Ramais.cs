@@ -490,11 +490,11 @@ namespace TerminalPCD.Class.View
             // The default is 0 when the value is not found, so a missing entry maps silently to
             // the first option.
             int indice = 0;
-            for (int linhaAtual = 0; linhaAtual < array.Length; linhaAtual++)
+            for (int i = 0; i < array.Length; i++)
             {
-                if (array[linhaAtual].Equals(value))
+                if (array[i].Equals(value))
                 {
-                    indice = linhaAtual;
+                    indice = i;
                     break;
                 }
             }
